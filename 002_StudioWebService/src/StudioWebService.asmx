@@ -1,0 +1,1 @@
+<%@ WebService Language="C#" CodeBehind="StudioWebService.asmx.cs" Class="StudioWebService.Service" %>
