@@ -1,8 +1,9 @@
 /* Stand-in for the runtime's toolkit, StudioToolkit.dll, and the runtime that holds the tags:
    the eight functions that StudioWebService imports. The tag database is a text file, one
    Name=Value a line, whose path the environment variable STUDIO_TAGS gives; a connection holds
-   its lines. Strings cross as UTF-16. */
+   its lines and the lock, so requests that run at once take turns. Strings cross as UTF-16. */
 #include <iconv.h>
+#include <pthread.h>
 #include <stdio.h>
 #include <stdlib.h>
 #include <string.h>
@@ -12,6 +13,7 @@ typedef struct { short m_nVar; short m_nIndex; int m_nVal1; } CVar;
 
 static char **lines;
 static int count;
+static pthread_mutex_t lock = PTHREAD_MUTEX_INITIALIZER;
 
 static char *convert(const char *to, const char *from, char *in, size_t size)
 {
@@ -41,9 +43,10 @@ void StudioDisconnect(void)
 {
     while (count > 0)
         free(lines[--count]);
+    pthread_mutex_unlock(&lock);
 }
 
-/* 0 when the tag database can be opened. */
+/* 0 when the tag database can be opened; the caller then holds the lock until StudioDisconnect. */
 int StudioConnect(const wchar16 *computerName, const wchar16 *myName)
 {
     const char *path = getenv("STUDIO_TAGS");
@@ -52,7 +55,7 @@ int StudioConnect(const wchar16 *computerName, const wchar16 *myName)
     size_t size = 0;
     if (!f)
         return -1;
-    StudioDisconnect();
+    pthread_mutex_lock(&lock);
     while (getline(&line, &size, f) > 0) {
         line[strcspn(line, "\r\n")] = 0;
         lines = realloc(lines, (count + 1) * sizeof *lines);
@@ -63,9 +66,11 @@ int StudioConnect(const wchar16 *computerName, const wchar16 *myName)
     return 0;
 }
 
-/* Non-zero when the tag is found; the CVar then points at its line. */
+/* Non-zero when the tag is found; the CVar then points at its line. A null name is unknown. */
 int DBGetVar(CVar *tag, const wchar16 *name)
 {
+    if (!name)
+        return 0;
     char *key = utf8(name);
     size_t n = strlen(key);
     int i = 0;
@@ -91,9 +96,10 @@ wchar16 *UNReadString(CVar *tag, wchar16 *value, int numMaxSize)
     return read;
 }
 
+/* A null value is written as an empty string. */
 void UNWriteString(CVar *tag, const wchar16 *value, int numTask)
 {
-    char *text = utf8(value), **line = &lines[tag->m_nVar];
+    char *text = value ? utf8(value) : strdup(""), **line = &lines[tag->m_nVar];
     size_t name = strchr(*line, '=') + 1 - *line;
     FILE *f = fopen(getenv("STUDIO_TAGS"), "w");
     *line = realloc(*line, name + strlen(text) + 1);

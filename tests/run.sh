@@ -45,6 +45,19 @@ check "WriteTag sets a tag" "Grüße, 25 °C|0" "$(call WriteTag Pump1.State 'Gr
 check "ReadTag gives the value written" "Grüße, 25 °C|0" "$(call ReadTag Pump1.State)"
 check "ReadTag of an unknown tag: -3" "|-3" "$(call ReadTag No.Such.Tag)"
 check "WriteTag of an unknown tag: -3" "|-3" "$(call WriteTag No.Such.Tag 1)"
+clients=
+for i in $(seq 10); do
+    (call ReadTag Tank1.Level && call WriteTag Pump1.State "v$i") >"$tmp/client$i" &
+    clients="$clients $!"
+done
+wait $clients
+check "10 clients at once: every ReadTag and WriteTag answers 0" 20 "$(cat "$tmp"/client* | grep -cx -e '42.5|0' -e 'v[0-9]*|0')"
+check "10 clients at once: every tag kept, with a value written" \
+    "Tank1.Level=42.5 Pump1.State=v Boiler.Setpoint=180 Operator=Jürgen" "$(sed 's/=v[0-9]*$/=v/' "$tmp/tags.txt" | paste -sd ' ')"
+soap='<Envelope xmlns="http://schemas.xmlsoap.org/soap/envelope/"><Body><ReadTag xmlns="http://tempuri.org/"/></Body></Envelope>'
+check "SOAP ReadTag without TagName: -3, and the host answers on" "-3 42.5|0" \
+    "$(curl -s -H 'Content-Type: text/xml' -H 'SOAPAction: "http://tempuri.org/ReadTag"' -d "$soap" "$url" |
+        sed -n 's:.*<numStatus>\(.*\)</numStatus>.*:\1:p') $(call ReadTag Tank1.Level)"
 rm "$tmp/tags.txt"
 check "ReadTag, runtime unreachable: -1" "|-1" "$(call ReadTag Tank1.Level)"
 check "WriteTag, runtime unreachable: -1" "|-1" "$(call WriteTag Tank1.Level 1)"
