@@ -84,7 +84,7 @@ int DBGetVar(CVar *tag, const wchar16 *name)
 }
 
 /* Copies the value into the buffer, at most numMaxSize chars with the terminator, and returns
-   it as a new allocation, which the caller's marshaller frees. */
+   the buffer. */
 wchar16 *UNReadString(CVar *tag, wchar16 *value, int numMaxSize)
 {
     wchar16 *read = utf16(strchr(lines[tag->m_nVar], '=') + 1);
@@ -93,7 +93,8 @@ wchar16 *UNReadString(CVar *tag, wchar16 *value, int numMaxSize)
         n = numMaxSize - 1;
     memcpy(value, read, n * 2);
     value[n] = 0;
-    return read;
+    free(read);
+    return value;
 }
 
 /* A null value is written as an empty string. */

@@ -19,7 +19,7 @@ namespace StudioWebService
 		[DllImport("StudioToolkit.dll", CharSet=CharSet.Unicode)]
 		public static extern int DBGetVar(CVar tag, string name);
 		[DllImport("StudioToolkit.dll", CharSet=CharSet.Unicode)]
-		public static extern string UNReadString(CVar tag, System.Text.StringBuilder RetValue, int numMaxSize);
+		public static extern IntPtr UNReadString(CVar tag, System.Text.StringBuilder RetValue, int numMaxSize);
 		[DllImport("StudioToolkit.dll", CharSet=CharSet.Unicode)]
 		public static extern void UNWriteString(CVar tag, string RetValue, int numTask);
 		[DllImport("StudioToolkit.dll", CharSet=CharSet.Unicode)]
@@ -53,6 +53,8 @@ namespace StudioWebService
 
 			if(ret != 0)
 			{
+				StudioCleanup();
+
 				// -1 : Unable to connect
 				retValue.SetReturnValue("", -1);
 				return retValue;
@@ -65,6 +67,9 @@ namespace StudioWebService
 			}
 			catch (Exception e)
 			{
+				StudioDisconnect();
+				StudioCleanup();
+
 				// -2 : An error occured on the server
 				retValue.SetReturnValue("", -2);
 				return retValue;
@@ -97,6 +102,8 @@ namespace StudioWebService
 
 			if(ret != 0)
 			{
+				StudioCleanup();
+
 				// -1 : Unable to connect
 				retValue.SetReturnValue("", -1);
 				return retValue;
