@@ -15,7 +15,7 @@ trap 'stop; rm -rf "$tmp"' EXIT
 # serve PORT [VAR=value ...]: starts the host on the sample tags and waits until it answers.
 serve() {
     stop
-    env PORT="$1" STUDIO_TAGS="$tmp/tags.txt" "${@:2}" bash 002_StudioWebService/start.sh >>"$tmp/log" 2>&1 &
+    env PORT="$1" STUDIO_TAGS="$tmp/tags.txt" "${@:2}" bash StudioWebService/start.sh >>"$tmp/log" 2>&1 &
     pid=$! url=http://127.0.0.1:$1/StudioWebService.asmx
     for _ in $(seq 120); do
         curl -sf -o /dev/null -d TagName= "$url/ReadTag" && return
