@@ -1201,7 +1201,7 @@ internal partial class Module1
                 // The size is in bytes (two per wide char). Sizes above int range saturate to
                 // uint.MaxValue rather than wrapping, so an oversized request fails in the
                 // allocator instead of returning a small block.
-                uint bytes = (uint)newSize <= 2147483647u ? (uint)(newSize << 1) : uint.MaxValue;
+                uint bytes = (uint)newSize <= int.MaxValue ? (uint)(newSize << 1) : uint.MaxValue;
                 *pszString = (char*)alk(bytes);
             }
         }
@@ -1212,7 +1212,7 @@ internal partial class Module1
             int doubled = nStaticSize * 2;
             int newSize = length + 1 > doubled ? length + 1 : doubled;
             *pnDynamicSize = newSize;
-            uint bytes = (uint)newSize <= 2147483647u ? (uint)(newSize << 1) : uint.MaxValue;
+            uint bytes = (uint)newSize <= int.MaxValue ? (uint)(newSize << 1) : uint.MaxValue;
             *pszString = (char*)alk(bytes);
         }
         // A null heap pointer means either the value fits the fixed buffer or no heap block was
@@ -1233,7 +1233,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe CMyStringProperty* StringPropertyConstruct(CMyStringProperty* p)
     {
-        memset((void*)p, 0, 136u);
+        memset(p, 0, 136u);
         return p;
     }
 
@@ -1243,7 +1243,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe CMyStringProperty* StringPropertyConstruct(CMyStringProperty* p, CMyStringProperty* src)
     {
-        memset((void*)p, 0, 136u);
+        memset(p, 0, 136u);
         StringPropertyAssign(p, aas(src));
         return p;
     }
@@ -1416,7 +1416,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe _CStADODBConf.____table* ADODBConfTableConstruct(_CStADODBConf.____table* p)
     {
-        memset((void*)p, 0, 136u);
+        memset(p, 0, 136u);
         return p;
     }
 
@@ -1442,7 +1442,7 @@ internal partial class Module1
     /// turns it into the 1366 message posted to that window. The refresh work then runs from the
     /// message queue rather than inside the callback.
     /// </summary>
-    internal static unsafe void TimerProc(HWND__* hWnd, uint nMsg, uint nIDEvent, uint __unnamed003)
+    internal static unsafe void TimerProc(HWND__* hWnd, uint nMsg, uint nIDEvent, uint dwTime)
     {
         if (hWnd == GetSafeHwnd(AfxGetMainWnd()) && nMsg == 275u && nIDEvent == 1u)
         {
@@ -1455,7 +1455,7 @@ internal partial class Module1
     /// Same filter as TimerProc but for timer id 2. It posts WM_USER+1 (1025) so the hardware-key
     /// check runs from the main window's queue.
     /// </summary>
-    internal static unsafe void TimerProcTestHardkey(HWND__* hWnd, uint nMsg, uint nIDEvent, uint __unnamed003)
+    internal static unsafe void TimerProcTestHardkey(HWND__* hWnd, uint nMsg, uint nIDEvent, uint dwTime)
     {
         if (hWnd == GetSafeHwnd(AfxGetMainWnd()) && nMsg == 275u && nIDEvent == 2u)
         {
@@ -1737,9 +1737,9 @@ internal partial class Module1
         amp(p);
         if ((flags & 1u) != 0u)
         {
-            delete((void*)p);
+            delete(p);
         }
-        return (void*)p;
+        return p;
     }
 
     internal static unsafe void AboutDlgDestroy(CAboutDlg* p)
