@@ -65,7 +65,7 @@ namespace StudioWebService
 			{
 				ret = DBGetVar(TagVar, TagName);
 			}
-			catch (Exception e)
+			catch (Exception)
 			{
 				StudioDisconnect();
 				StudioCleanup();
@@ -124,7 +124,7 @@ namespace StudioWebService
 			{
 				ret = DBGetVar(TagVar, TagName);
 			}
-			catch (Exception e)
+			catch (Exception)
 			{
 				StudioDisconnect();
 				StudioCleanup();
